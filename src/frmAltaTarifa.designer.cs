@@ -1,0 +1,41 @@
+namespace ListasPrecios
+{
+    public partial class frmAltaTarifa : global::System.Windows.Forms.Form
+    {
+        public frmAltaTarifa(long codTarifa)
+        {
+            Load += frmAltaTarifa_Load;
+            Shown += frmAltaTarifa_Shown;
+            ce90ad0f70b12ffa56399db3a0f94afa1 = new System.Windows.Forms.BindingSource();
+            lanzarPrincipal();
+            c7e4c7750496193cf52a805a2a6af2228 = codTarifa;
+        }
+
+        public void lanzarPrincipal()
+        {
+            _InitializeComponent();
+            Globales.colorear = new global::Utilidades.Colorear(Globales.conexion, Globales.colorFondo, Globales.colorTexto, global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + Cadenas.Obtener(150) + this.GetType().ToString());
+            global::Utilidades.Colorear colorear = Globales.colorear;
+            global::System.Windows.Forms.Form formulario = this;
+            colorear.ColorearFormulario(ref formulario);
+            Globales.pantalla.ObtenerDimensiones(ref c33a8c433d046ab22a25aa443f4f16d31, ref c50e2dff3001f4176618c83ff9f5cab25);
+            Globales.pantalla.CambiarTamaño(this, Width, Height, c33a8c433d046ab22a25aa443f4f16d31, c50e2dff3001f4176618c83ff9f5cab25, Enteros.Obtener(0) != 0);
+            c33a8c433d046ab22a25aa443f4f16d31 = Width;
+            c50e2dff3001f4176618c83ff9f5cab25 = Height;
+            traducirFormulario();
+            frProductos.Location = frHijo.Location;
+        }
+
+        private void traducirFormulario()
+        {
+            if ((uint)global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Globales.idioma, Cadenas.Obtener(153), Enteros.Obtener(4) != 0) > (uint)Enteros.Obtener(8))
+            {
+                Globales.idiomas = new global::Utilidades.Idiomas();
+                global::Utilidades.Idiomas idiomas = Globales.idiomas;
+                global::System.Data.OleDb.OleDbConnection conexion = Globales.conexion;
+                global::System.Windows.Forms.Form formulario = this;
+                idiomas.TraducirFormulario(conexion, ref formulario);
+            }
+        }
+    }
+}
