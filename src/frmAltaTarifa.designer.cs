@@ -37,5 +37,27 @@ namespace ListasPrecios
                 idiomas.TraducirFormulario(conexion, ref formulario);
             }
         }
+
+        private global::System.Windows.Forms.BindingSource ce90ad0f70b12ffa56399db3a0f94afa1;
+        private long c7e4c7750496193cf52a805a2a6af2228;
+        private int c33a8c433d046ab22a25aa443f4f16d31, c50e2dff3001f4176618c83ff9f5cab25;
+        internal global::System.Windows.Forms.GroupBox frHijo, frProductos;
+
+        private void _InitializeComponent()
+        {
+            frHijo = new global::System.Windows.Forms.GroupBox();
+            frProductos = new global::System.Windows.Forms.GroupBox();
+            frProductos.Left = 220;
+            Controls.Add(frProductos);
+            Controls.Add(frHijo);
+        }
+
+        private void frmAltaTarifa_Load(object sender, global::System.EventArgs e)
+        {
+        }
+
+        private void frmAltaTarifa_Shown(object sender, global::System.EventArgs e)
+        {
+        }
     }
 }
