@@ -6,9 +6,9 @@ namespace ListasPrecios
         {
             Load += frmAltaTarifa_Load;
             Shown += frmAltaTarifa_Shown;
-            ce90ad0f70b12ffa56399db3a0f94afa1 = new System.Windows.Forms.BindingSource();
+            origenDatos = new System.Windows.Forms.BindingSource();
             lanzarPrincipal();
-            c7e4c7750496193cf52a805a2a6af2228 = codTarifa;
+            codigoTarifa = codTarifa;
         }
 
         public void lanzarPrincipal()
@@ -18,10 +18,10 @@ namespace ListasPrecios
             global::Utilidades.Colorear colorear = Globales.colorear;
             global::System.Windows.Forms.Form formulario = this;
             colorear.ColorearFormulario(ref formulario);
-            Globales.pantalla.ObtenerDimensiones(ref c33a8c433d046ab22a25aa443f4f16d31, ref c50e2dff3001f4176618c83ff9f5cab25);
-            Globales.pantalla.CambiarTamaño(this, Width, Height, c33a8c433d046ab22a25aa443f4f16d31, c50e2dff3001f4176618c83ff9f5cab25, Enteros.Obtener(0) != 0);
-            c33a8c433d046ab22a25aa443f4f16d31 = Width;
-            c50e2dff3001f4176618c83ff9f5cab25 = Height;
+            Globales.pantalla.ObtenerDimensiones(ref ancho, ref alto);
+            Globales.pantalla.CambiarTamaño(this, Width, Height, ancho, alto, Enteros.Obtener(0) != 0);
+            ancho = Width;
+            alto = Height;
             traducirFormulario();
             frProductos.Location = frHijo.Location;
         }
@@ -38,9 +38,9 @@ namespace ListasPrecios
             }
         }
 
-        private global::System.Windows.Forms.BindingSource ce90ad0f70b12ffa56399db3a0f94afa1;
-        private long c7e4c7750496193cf52a805a2a6af2228;
-        private int c33a8c433d046ab22a25aa443f4f16d31, c50e2dff3001f4176618c83ff9f5cab25;
+        private global::System.Windows.Forms.BindingSource origenDatos;
+        private long codigoTarifa;
+        private int ancho, alto;
         internal global::System.Windows.Forms.GroupBox frHijo, frProductos;
 
         private void _InitializeComponent()
