@@ -13,7 +13,7 @@ namespace ListasPrecios
 
         public void lanzarPrincipal()
         {
-            _InitializeComponent();
+            InitializeComponent();
             Globales.colorear = new global::Utilidades.Colorear(Globales.conexion, Globales.colorFondo, Globales.colorTexto, global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + Cadenas.Obtener(150) + this.GetType().ToString());
             global::Utilidades.Colorear colorear = Globales.colorear;
             global::System.Windows.Forms.Form formulario = this;
@@ -43,7 +43,7 @@ namespace ListasPrecios
         private int ancho, alto;
         internal global::System.Windows.Forms.GroupBox frHijo, frProductos;
 
-        private void _InitializeComponent()
+        private void InitializeComponent()
         {
             frHijo = new global::System.Windows.Forms.GroupBox();
             frProductos = new global::System.Windows.Forms.GroupBox();
