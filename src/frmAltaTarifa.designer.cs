@@ -31,10 +31,8 @@ namespace ListasPrecios
             if ((uint)global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(Globales.idioma, Cadenas.Obtener(153), Enteros.Obtener(4) != 0) > (uint)Enteros.Obtener(8))
             {
                 Globales.idiomas = new global::Utilidades.Idiomas();
-                global::Utilidades.Idiomas idiomas = Globales.idiomas;
-                global::System.Data.OleDb.OleDbConnection conexion = Globales.conexion;
                 global::System.Windows.Forms.Form formulario = this;
-                idiomas.TraducirFormulario(conexion, ref formulario);
+                Globales.idiomas.TraducirFormulario(Globales.conexion, ref formulario);
             }
         }
 
